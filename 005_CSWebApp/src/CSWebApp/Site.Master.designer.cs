@@ -1,0 +1,6 @@
+public partial class SiteMaster
+{
+    protected System.Web.UI.WebControls.ContentPlaceHolder HeadContent;
+
+    protected System.Web.UI.WebControls.ContentPlaceHolder MainContent;
+}

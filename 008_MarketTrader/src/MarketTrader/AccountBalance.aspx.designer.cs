@@ -1,0 +1,7 @@
+namespace MarketTrader
+{
+    public partial class AccountBalance
+    {
+        protected global::System.Web.UI.WebControls.GridView GridViewAccountBalances;
+    }
+}

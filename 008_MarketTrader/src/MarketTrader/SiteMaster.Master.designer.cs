@@ -1,0 +1,13 @@
+namespace MarketTrader
+{
+    public partial class SiteMaster
+    {
+        protected global::System.Web.UI.WebControls.ContentPlaceHolder HeadContent;
+
+        protected global::System.Web.UI.WebControls.Label LabelDebug;
+
+        protected global::System.Web.UI.WebControls.Menu NavigationMenu;
+
+        protected global::System.Web.UI.WebControls.ContentPlaceHolder MainContent;
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Security.Cryptography;
+using System.Web;
+using System.Web.SessionState;
+
+namespace QuaveVan
+{
+    public class CaptchaHandler : IHttpHandler, IRequiresSessionState
+    {
+        static Random Randomizer = new Random();
+        static RandomNumberGenerator SecureRandomizer = RandomNumberGenerator.Create();
+        public bool IsReusable
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        public void ProcessRequest(HttpContext context)
+        {
+            String vCaptchaText = GetCaptchaText(8);
+            context.Session["Captcha"] = vCaptchaText;
+            Bitmap vBitmap = new Bitmap(120, 25);
+            Graphics vGraphics = Graphics.FromImage(vBitmap);
+            vGraphics.FillRectangle(Brushes.White, new Rectangle(0, 0, 120, 25));
+            Font vFont = new Font("Arial", 16.0f);
+            vGraphics.DrawString(vCaptchaText, vFont, Brushes.Black, new PointF(0.0f, 0.0f));
+            Pen vPen = new Pen(Brushes.Black, 2.0f);
+            vGraphics.DrawLine(vPen, 0, Randomizer.Next(0, 25), 120, Randomizer.Next(0, 25));
+            vGraphics.DrawLine(vPen, 0, Randomizer.Next(0, 25), 120, Randomizer.Next(0, 25));
+            vBitmap.Save(context.Response.OutputStream, ImageFormat.Jpeg);
+            context.Response.End();
+        }
+
+        static int NextSecure(int MinValue, int MaxValue)
+        {
+            byte[] vBytes = new byte[4];
+            SecureRandomizer.GetBytes(vBytes);
+            uint vValue = BitConverter.ToUInt32(vBytes, 0);
+            return MinValue + (int)(vValue % (uint)(MaxValue - MinValue));
+        }
+
+        String GetCaptchaText(int Length)
+        {
+            String vCaptchaText = "";
+            for (int vIndex = 0; vIndex < Length; vIndex++)
+            {
+                int vCharacter = NextSecure(97, 122);
+                char vCharacterType = (char)vCharacter;
+                if (NextSecure(0, 2) == 0)
+                {
+                    vCharacterType = Char.ToUpper(vCharacterType);
+                }
+                vCaptchaText += vCharacterType;
+            }
+            return vCaptchaText;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace TextLand
+{
+    public partial class SiteMaster
+    {
+        protected global::System.Web.UI.WebControls.ContentPlaceHolder HeadContent;
+
+        protected global::System.Web.UI.WebControls.Menu NavigationMenu;
+
+        protected global::System.Web.UI.WebControls.ContentPlaceHolder MainContent;
+    }
+}

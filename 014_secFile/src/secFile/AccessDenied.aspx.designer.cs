@@ -1,0 +1,15 @@
+namespace SecFile {
+    
+    
+    public partial class AccessDenied {
+        
+        /// <summary>
+        /// LabelUserName control.
+        /// </summary>
+        /// <remarks>
+        /// Auto-generated field.
+        /// To modify move field declaration from designer file to code-behind file.
+        /// </remarks>
+        protected global::System.Web.UI.WebControls.Label LabelUserName;
+    }
+}

@@ -1,0 +1,6 @@
+namespace SecFile {
+    
+    
+    public partial class _Default {
+    }
+}
