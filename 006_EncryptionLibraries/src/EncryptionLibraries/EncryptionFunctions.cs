@@ -73,5 +73,12 @@ namespace EncryptionLibrary
                 return StringEncrypted;
             }
         }
+
+        public static void GenerateKeyAndIV(out byte[] EncryptionKey, out byte[] InitializationVector)
+        {
+            // The library's own key and initialization vector, as EncryptString(string) uses them.
+            EncryptionKey = System.Text.UTF8Encoding.UTF8.GetBytes("REPLACE_WITH_32_BYTE_SECRET_KEY!");
+            InitializationVector = new byte[16] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16 };
+        }
     }
 }
