@@ -174,6 +174,12 @@ namespace Tests
             return Post(null);
         }
 
+        // The value that the page holds in the field whose ID is given.
+        public string Value(string id)
+        {
+            return Fields()[Name(id)];
+        }
+
         // The inner HTML of the element whose ID ends with the one given.
         public string Text(string id)
         {
