@@ -169,8 +169,8 @@ namespace Tests
         public string PostBack(string id, string argument)
         {
             string target = Regex.Match(Html, "__doPostBack\\((?:'|&#39;)([^'&]*" + id + ")(?:'|&#39;)").Groups[1].Value;
-            Html = Regex.Replace(Html, "name=\"__EVENTTARGET\"[^>]*value=\"[^\"]*\"", "name=\"__EVENTTARGET\" value=\"" + target + "\"");
-            Html = Regex.Replace(Html, "name=\"__EVENTARGUMENT\"[^>]*value=\"[^\"]*\"", "name=\"__EVENTARGUMENT\" value=\"" + argument + "\"");
+            Html = Regex.Replace(Html, "name=\"__EVENTTARGET\"[^>]*value=\"[^\"]*\"", m => "name=\"__EVENTTARGET\" value=\"" + target + "\"");
+            Html = Regex.Replace(Html, "name=\"__EVENTARGUMENT\"[^>]*value=\"[^\"]*\"", m => "name=\"__EVENTARGUMENT\" value=\"" + argument + "\"");
             return Post(null);
         }
 
