@@ -84,7 +84,7 @@ namespace Tests
 
         public Browser(int part, string user = null)
         {
-            Client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() })
+            Client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false })
                 { BaseAddress = new Uri("http://127.0.0.1:" + (8000 + part) + "/"), Timeout = TimeSpan.FromSeconds(180) };
             if (user != null)
                 Client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue(
@@ -96,8 +96,11 @@ namespace Tests
             return Read(Client.GetAsync(path).Result);
         }
 
+        // Follows a redirect as a browser does, with the same credentials.
         string Read(HttpResponseMessage response)
         {
+            if ((int)response.StatusCode / 100 == 3)
+                return Get(new Uri(response.RequestMessage.RequestUri, response.Headers.Location).PathAndQuery);
             Response = response;
             Html = response.Content.ReadAsStringAsync().Result;
             return Html;

@@ -1,0 +1,9 @@
+CREATE TABLE [SecureFile] (
+    [SecureFileID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [SecureFileName] NVARCHAR NOT NULL,
+    [SecureFileBinary] BLOB NOT NULL
+);
+CREATE TABLE [SecureUser] (
+    [SecureUserID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [SecureUserName] NVARCHAR NOT NULL
+);
