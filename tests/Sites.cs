@@ -135,13 +135,13 @@ namespace Tests
             }
             foreach (Match m in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]+)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
                 fields[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value).TrimStart('\n').Replace("\r\n", "\n");
-            foreach (Match m in Regex.Matches(Html, "<select[^>]*name=\"([^\"]+)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+            foreach (Match m in Regex.Matches(Html, "<select([^>]*)>(.*?)</select>", RegexOptions.Singleline))
             {
                 Match option = Regex.Match(m.Groups[2].Value, "<option selected=\"selected\" value=\"([^\"]*)\"");
-                if (!option.Success)
+                if (!option.Success && !m.Groups[1].Value.Contains(" size="))
                     option = Regex.Match(m.Groups[2].Value, "<option[^>]*value=\"([^\"]*)\"");
                 if (option.Success)
-                    fields[m.Groups[1].Value] = WebUtility.HtmlDecode(option.Groups[1].Value);
+                    fields[Attribute(m.Groups[1].Value, "name")] = WebUtility.HtmlDecode(option.Groups[1].Value);
             }
             return fields;
         }
