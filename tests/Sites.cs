@@ -15,6 +15,7 @@ namespace Tests
     public class SitesFixture : IDisposable
     {
         public static readonly string Root = FindRoot();
+        public const string Log = "/tmp/program-start.log";
         static readonly int[] Parts = { 2, 5, 8, 9, 10, 11, 12, 13, 14, 15, 16 };
         readonly Process start;
 
@@ -22,7 +23,7 @@ namespace Tests
         {
             foreach (string database in Directory.GetFiles(Root, "*.sdf", SearchOption.AllDirectories))
                 File.Delete(database);
-            start = Process.Start(new ProcessStartInfo("bash", "-c 'exec ./start > /tmp/program-start.log 2>&1'")
+            start = Process.Start(new ProcessStartInfo("bash", "-c 'exec ./start > " + Log + " 2>&1'")
                 { WorkingDirectory = Root, UseShellExecute = false });
             foreach (int part in Parts)
                 for (int tries = 0; tries < 240; tries++)

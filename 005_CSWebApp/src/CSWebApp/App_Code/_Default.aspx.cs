@@ -16,10 +16,6 @@ public partial class _Default : System.Web.UI.Page
     {
         System.Net.Mail.SmtpClient sc = new System.Net.Mail.SmtpClient();
         // Change the host to point to an email server
-        sc.Host = "smtp.gmail.com";
-        sc.Port = 587;
-        sc.EnableSsl = true;
-        sc.Credentials = new System.Net.NetworkCredential("siteaccount@gmail.com", "PASSWORD_PLACEHOLDER");
         string EmailAddress = TextBoxEmailAddress.Text;
         // Change "to" email address, as appropriate
         sc.Send("owner@mailhost.example", "info@mailhost.example", "Discount Sign-Up", "Sign up " + EmailAddress);
