@@ -1,7 +1,6 @@
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Xunit;
 
 namespace Tests
@@ -21,8 +20,7 @@ namespace Tests
 
         static string MailTo(string address)
         {
-            for (int tries = 0; tries < 50 && !Mail().Any(m => m.EndsWith("\nSign up " + address)); tries++)
-                Thread.Sleep(100);
+            SitesFixture.WaitFor(() => Mail().Any(m => m.EndsWith("\nSign up " + address)));
             return Mail().SingleOrDefault(m => m.EndsWith("\nSign up " + address));
         }
 

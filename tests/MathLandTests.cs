@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Xunit;
 
 namespace Tests
@@ -45,9 +44,7 @@ namespace Tests
             Browser.Post("ButtonCalculatePrimes", "TextBoxMaximumValue", "30");
             Assert.Equal(new[] { 2, 3, 5, 7, 11, 13, 17, 19, 23, 29 }, Options(Browser.Html).Select(int.Parse).OrderBy(n => n));
             Assert.Matches(@"^\d+ Minutes, \d+ Seconds\.$", Browser.Text("LabelDuration"));
-            for (int tries = 0; tries < 50 && int.Parse(SitesFixture.Sql(Database, "SELECT PrimesLogTotalTests FROM PrimesLog")) == tests; tries++)
-                Thread.Sleep(100);
-            Assert.True(int.Parse(SitesFixture.Sql(Database, "SELECT PrimesLogTotalTests FROM PrimesLog")) > tests);
+            Assert.True(SitesFixture.WaitFor(() => int.Parse(SitesFixture.Sql(Database, "SELECT PrimesLogTotalTests FROM PrimesLog")) > tests));
         }
 
         [Fact]

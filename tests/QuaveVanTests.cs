@@ -22,24 +22,17 @@ namespace Tests
             return SitesFixture.Sql(database, "SELECT group_concat(UploadedFileName) FROM UploadedFile WHERE UploadedFileName LIKE 'backup%'");
         }
 
-        static void WaitFor(Func<bool> condition)
-        {
-            for (int tries = 0; tries < 100 && !condition(); tries++)
-                Thread.Sleep(100);
-            Assert.True(condition());
-        }
-
         [Fact]
         public void BackupThenRestoreBringsBackTheBackup()
         {
             Browser.Get("Backup.aspx");
             SitesFixture.Sql(Database, "INSERT INTO UploadedFile (UploadedFileName, UploadedFileBytes, UploadedFileCompressed) VALUES ('backup1', x'00', 0)");
             Browser.Post("ButtonBackupNow");
-            WaitFor(() => Names(Database + ".bak") == "backup1");
+            Assert.True(SitesFixture.WaitFor(() => Names(Database + ".bak") == "backup1"));
             SitesFixture.Sql(Database, "DELETE FROM UploadedFile WHERE UploadedFileName = 'backup1'");
             Assert.Equal("", Names(Database));
             Browser.Post("ButtonRestoreNow");
-            WaitFor(() => Names(Database) == "backup1");
+            Assert.True(SitesFixture.WaitFor(() => Names(Database) == "backup1"));
         }
 
         [Fact]

@@ -59,6 +59,14 @@ namespace Tests
             }
         }
 
+        // Whether the condition comes true within ten seconds.
+        public static bool WaitFor(Func<bool> condition)
+        {
+            for (int tries = 0; tries < 100 && !condition(); tries++)
+                Thread.Sleep(100);
+            return condition();
+        }
+
         public void Dispose()
         {
             Process.Start("kill", "-INT " + start.Id).WaitForExit();
