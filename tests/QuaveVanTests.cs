@@ -99,9 +99,7 @@ namespace Tests
             foreach (var file in new[] { Tuple.Create("plain.txt", plain), Tuple.Create("packed.txt", packed) })
             {
                 Browser.Html = page;
-                int row = System.Text.RegularExpressions.Regex.Matches(page, "<tr").Cast<System.Text.RegularExpressions.Match>()
-                    .Select(m => m.Index).Count(i => i < page.IndexOf(file.Item1)) - 2;
-                Browser.PostBack("GridViewUploadedFile", "Download$" + row);
+                Browser.PostBack("GridViewUploadedFile", "Download$" + Browser.Row(file.Item1));
                 Assert.Equal(file.Item2, Browser.Response.Content.ReadAsByteArrayAsync().Result);
             }
         }

@@ -55,8 +55,7 @@ namespace Tests
             owner.Get("Files.aspx");
             Assert.Null(owner.Text("LabelUserName"));
             Assert.Contains("<td>owned.txt</td>", owner.Html);
-            int row = owner.Html.Substring(0, owner.Html.IndexOf("<td>owned.txt</td>")).Split(new[] { "<tr" }, System.StringSplitOptions.None).Length - 3;
-            owner.PostBack("GridViewSecureFile", "Open$" + row);
+            owner.PostBack("GridViewSecureFile", "Open$" + owner.Row("owned.txt"));
             Assert.EndsWith("/SecureFiles/owned.txt", owner.Response.RequestMessage.RequestUri.AbsolutePath);
             Assert.Equal("owned bytes", owner.Html);
             owner.Get("SecureFiles/unknown.txt");

@@ -1,9 +1,7 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
-using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests
@@ -59,8 +57,7 @@ namespace Tests
             Assert.Equal("0", SitesFixture.Sql(Database, "SELECT count(*) FROM SecretFile WHERE SecretFileEncrypted = 0"));
 
             string page = Browser.Html;
-            int row = Regex.Matches(page, "<tr").Count - Regex.Matches(page.Substring(page.IndexOf(names[1])), "<tr").Count - 2;
-            Browser.PostBack("GridViewSecretFile", "View$" + row);
+            Browser.PostBack("GridViewSecretFile", "View$" + Browser.Row(names[1]));
             Assert.Equal(names[1], Browser.Response.Content.Headers.ContentDisposition.FileName);
             Assert.Equal(DesEncrypt(Encoding.ASCII.GetBytes(names[1])), Browser.Response.Content.ReadAsByteArrayAsync().Result);
 

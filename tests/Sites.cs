@@ -192,6 +192,13 @@ namespace Tests
             return Fields()[Name(id)];
         }
 
+        // The index of the grid row whose cell holds the text, as a ButtonField's argument counts it
+        // (the <tr>s before the cell, less the header row's).
+        public int Row(string cellText)
+        {
+            return Regex.Matches(Html.Substring(0, Html.IndexOf("<td>" + cellText + "</td>")), "<tr").Count - 2;
+        }
+
         // The inner HTML of the element whose ID ends with the one given.
         public string Text(string id)
         {
