@@ -14,6 +14,8 @@ namespace Tests
             Browser.Get("CustomerNumber.aspx");
             Browser.Post("ButtonConfirm", "TextBoxCustomerNumber", "12345");
             Assert.Equal("", Browser.Text("LabelResult"));
+            Browser.Post("ButtonConfirm", "TextBoxCustomerNumber", "1234567");
+            Assert.Equal("", Browser.Text("LabelResult"));
             Browser.Post("ButtonConfirm", "TextBoxCustomerNumber", "123456");
             Assert.Equal("Thank you for confirming your customer number", Browser.Text("LabelResult"));
         }
@@ -43,9 +45,9 @@ namespace Tests
         {
             Browser.Get("LinkExtractor.aspx");
             Assert.Null(Browser.Text("LabelExtractLinks"));
-            Browser.Post("ButtonExtractLinks", "TextBoxHTML", "<p><a href=\"http://a.example/x\">x</a> and <a href=\"http://b.example/\">y</a></p>",
+            Browser.Post("ButtonExtractLinks", "TextBoxHTML", "<p><a href=\"http://a.example/x\">x</a> and <a href=\"http://b.example/?a=1&b=2\">y</a></p>",
                 "TextBoxRegularExpression", "http://[^\"]+");
-            Assert.Equal("http://a.example/x<br />http://b.example/<br />", Browser.Text("LabelExtractLinks"));
+            Assert.Equal("http://a.example/x<br />http://b.example/?a=1&amp;b=2<br />", Browser.Text("LabelExtractLinks"));
         }
     }
 }

@@ -51,13 +51,16 @@ namespace Tests
             AddUser("owner");
             var owner = new Browser(14, "owner");
             owner.Get("AddFile.aspx");
-            owner.Post("ButtonAddFile", "FileUploadAddFile", new Upload("owned.txt", Encoding.ASCII.GetBytes("owned bytes")));
+            owner.Post("ButtonAddFile", "FileUploadAddFile", new Upload("owned file.txt", Encoding.ASCII.GetBytes("owned bytes")));
             owner.Get("Files.aspx");
             Assert.Null(owner.Text("LabelUserName"));
-            Assert.Contains("<td>owned.txt</td>", owner.Html);
-            owner.PostBack("GridViewSecureFile", "Open$" + owner.Row("owned.txt"));
-            Assert.EndsWith("/SecureFiles/owned.txt", owner.Response.RequestMessage.RequestUri.AbsolutePath);
+            Assert.Contains("<td>owned file.txt</td>", owner.Html);
+            owner.PostBack("GridViewSecureFile", "Open$" + owner.Row("owned file.txt"));
+            Assert.EndsWith("/SecureFiles/owned%20file.txt", owner.Response.RequestMessage.RequestUri.AbsolutePath);
             Assert.Equal("owned bytes", owner.Html);
+            var stranger = new Browser(14, "stranger");
+            stranger.Get("SecureFiles/owned%20file.txt");
+            Assert.Equal("stranger", stranger.Text("LabelUserName"));
             owner.Get("SecureFiles/unknown.txt");
             Assert.Equal("/Default.aspx", owner.Response.RequestMessage.RequestUri.AbsolutePath);
         }

@@ -15,6 +15,8 @@ namespace Tests
             Browser.Get("CSV.aspx");
             Browser.Post("ButtonReadFile", "FileUploadFileToRead", new Upload("a.csv", Encoding.ASCII.GetBytes("a,b,c\n1,2,3\n")));
             Assert.Contains("<table><tr><td>a</td><td>b</td><td>c</td></tr><tr><td>1</td><td>2</td><td>3</td></tr></table>", Browser.Html);
+            Browser.Post("ButtonReadFile", "FileUploadFileToRead", new Upload("b.csv", Encoding.ASCII.GetBytes("Tom & Jerry,1 < 2\n")));
+            Assert.Contains("<table><tr><td>Tom &amp; Jerry</td><td>1 &lt; 2</td></tr></table>", Browser.Html);
         }
 
         [Fact]
@@ -45,6 +47,12 @@ namespace Tests
             Browser.Get("Fibonacci.aspx");
             Browser.Post("ButtonCalculate", "TextBoxNumbersToCalculate", "10");
             Assert.Equal("1<br />1<br />2<br />3<br />5<br />8<br />13<br />21<br />34<br />55<br />", Browser.Text("LabelNumbers"));
+            Browser.Get("Fibonacci.aspx");
+            Browser.Post("ButtonCalculate", "TextBoxNumbersToCalculate", "50");
+            Assert.EndsWith("<br />7778742049<br />12586269025<br />", Browser.Text("LabelNumbers"));
+            Browser.Get("Fibonacci.aspx");
+            Browser.Post("ButtonCalculate", "TextBoxNumbersToCalculate", "");
+            Assert.Equal("Invalid number", Browser.Text("LabelNumbers"));
         }
 
         [Fact]
@@ -65,6 +73,9 @@ namespace Tests
             Browser.Post("ButtonUploadXML", "FileUploadXML", new Upload("q.xml", Encoding.UTF8.GetBytes(
                 "<Quotes><Quote QuoteDate=\"2011-01-01\" QuoteValue=\"10.5\" /><Quote QuoteDate=\"2011-02-01\" QuoteValue=\"11\" /></Quotes>")));
             Assert.Contains("<table><tr><td>2011-01-01</td><td>10.5</td></tr><tr><td>2011-02-01</td><td>11</td></tr></table>", Browser.Html);
+            Browser.Post("ButtonUploadXML", "FileUploadXML", new Upload("r.xml", Encoding.UTF8.GetBytes(
+                "<Quotes><Quote QuoteDate=\"Q1 &amp; Q2\" QuoteValue=\"&lt;11\" /></Quotes>")));
+            Assert.Contains("<table><tr><td>Q1 &amp; Q2</td><td>&lt;11</td></tr></table>", Browser.Html);
         }
 
         [Fact]

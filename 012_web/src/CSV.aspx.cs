@@ -19,6 +19,7 @@ namespace TextLand
             string content = "<table>";
            
       
+            using (sr)
             while (!sr.EndOfStream)
             {
                 string line = sr.ReadLine();
@@ -27,7 +28,7 @@ namespace TextLand
 
                 foreach (string oneVal in line.Split(','))
                 {
-                    content = content + "<td>" + oneVal + "</td>";
+                    content = content + "<td>" + Server.HtmlEncode(oneVal) + "</td>";
                 }
 
                 content = content + "</tr>";

@@ -13,17 +13,19 @@ namespace TextLand
 
         protected void ButtonCalculate_Click(object sender, EventArgs e)
         {
-            int nCount = Convert.ToInt32(TextBoxNumbersToCalculate.Text);
+            int nCount;
+            if (!int.TryParse(TextBoxNumbersToCalculate.Text, out nCount))
+                LabelNumbers.Text = "Invalid number";
 
             for (int i = 1; i <= nCount; i++)
             {
-                int Answer = i;
+                long Answer = i;
                 GetFibonacci(ref Answer);
                 LabelNumbers.Text += Answer.ToString() + "<br />";
             }
         }
 
-        void GetFibonacci(ref int Number)
+        void GetFibonacci(ref long Number)
         {
             double phi, phiMinus1, Position1, Position2, Result;
             phi = (Math.Sqrt(5) + 1) / 2;
@@ -31,7 +33,7 @@ namespace TextLand
             Position1 = Math.Pow(phi, Number) / Math.Sqrt(5);
             Position2 = Math.Pow(-phiMinus1, Number) / Math.Sqrt(5);
             Result = Position1 - Position2;
-            Number = (int)Math.Round(Result, 0);
+            Number = (long)Math.Round(Result, 0);
         }
     }
 }

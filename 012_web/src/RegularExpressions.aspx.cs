@@ -19,7 +19,7 @@ namespace TextLand
                 string strText = TextBoxText.Text;
                 string strRegex = TextBoxRegularExpression.Text;
 
-                bool DoesMatch = Regex.IsMatch(strText, strRegex);
+                bool DoesMatch = Regex.IsMatch(strText, strRegex, RegexOptions.None, TimeSpan.FromSeconds(2));
 
                 if (DoesMatch == true)
                     LabelDoesMatch.Text = "YES";
@@ -27,7 +27,7 @@ namespace TextLand
                     LabelDoesMatch.Text = "NO";
 
                 TextBoxMatches.Text = "";
-                MatchCollection matches = Regex.Matches(strText, strRegex);
+                MatchCollection matches = Regex.Matches(strText, strRegex, RegexOptions.None, TimeSpan.FromSeconds(2));
                 foreach (Match m in matches)
                 {
                     TextBoxMatches.Text = TextBoxMatches.Text + m.Value + "\r\n";
@@ -35,9 +35,10 @@ namespace TextLand
 
                
             }
-            catch
+            catch (Exception ex)
             {
-                // nada
+                LabelDoesMatch.Text = Server.HtmlEncode(ex.Message);
+                TextBoxMatches.Text = "";
             }
         }
     }

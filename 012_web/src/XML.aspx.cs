@@ -27,8 +27,8 @@ namespace TextLand
                 {
                     content += "<tr><td>";
 
-                    content = content + node.Attributes["QuoteDate"].Value + "</td>";
-                    content = content + "<td>" + node.Attributes["QuoteValue"].Value;
+                    content = content + Server.HtmlEncode(node.Attributes["QuoteDate"].Value) + "</td>";
+                    content = content + "<td>" + Server.HtmlEncode(node.Attributes["QuoteValue"].Value);
 
                     content += "</td></tr>";
                 }

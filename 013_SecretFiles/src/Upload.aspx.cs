@@ -14,6 +14,9 @@ namespace Exercise3
 
         protected void ButtonUploadSecretFile_Click(object sender, EventArgs e)
         {
+            if (!FileUploadSecretFile.HasFile)
+                return;
+
             using (Exercise3DataContext DC = new Exercise3DataContext())
             {
                 SecretFile SecretFile = new SecretFile();

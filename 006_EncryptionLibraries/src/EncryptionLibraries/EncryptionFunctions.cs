@@ -19,6 +19,7 @@ namespace EncryptionLibrary
             alg.IV = InitializationVector;
 
             // Create the stream to encrypt into.
+            using (alg)
             using (MemoryStream memStream = new MemoryStream())
             {
                 // Create a stream that will take data and pipe 
@@ -52,6 +53,7 @@ namespace EncryptionLibrary
             alg.IV = new byte[16] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16 };
 
             // Create the stream to encrypt into.
+            using (alg)
             using (MemoryStream memStream = new MemoryStream())
             {
                 // Create a stream that will take data and pipe 

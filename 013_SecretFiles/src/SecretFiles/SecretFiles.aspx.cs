@@ -54,9 +54,9 @@ namespace Exercise3
         {
             using (Exercise3.Exercise3DataContext DC = new Exercise3.Exercise3DataContext())
             {
-                var SecretFiles = from SecretFile in DC.SecretFiles
+                var SecretFiles = (from SecretFile in DC.SecretFiles
                                   where SecretFile.SecretFileEncrypted == false
-                                  select SecretFile;
+                                  select SecretFile).ToList();
 
                 foreach (SecretFile SecretFile in SecretFiles)
                 {
@@ -106,7 +106,7 @@ namespace Exercise3
                 }
             }
 
-            FilesEncrypted++;
+            System.Threading.Interlocked.Increment(ref FilesEncrypted);
         }
 
         private void DecryptSecretFile(object SecretFileID)

@@ -13,7 +13,14 @@ namespace SecFile
         public void ProcessRequest(HttpContext context)
         {
             // Extract the File Name from the URL
-            string fileName = context.Request.Url.Segments[2];
+            string fileName = System.Uri.UnescapeDataString(context.Request.Url.Segments[2]);
+
+            // Check if the user has access, as the SecurityModule does for the pages
+            if (!Utilities.CheckAccess(context.User.Identity.Name))
+            {
+                // Transfer to the access denied page
+                context.Server.Transfer("~/AccessDenied.aspx");
+            }
 
             // Connect to the data context
             using (SecFileDataContext myDataContext = new SecFileDataContext())

@@ -25,7 +25,7 @@ namespace Exercise10
 
             // The regular expression has 6 numbers.
             // Use the IsMatch() method to test whether string matches the regular expression.
-            Boolean CustomerNumberMatch = System.Text.RegularExpressions.Regex.IsMatch(CustomerNumber, @"[0-9]{6}");
+            Boolean CustomerNumberMatch = System.Text.RegularExpressions.Regex.IsMatch(CustomerNumber, @"^[0-9]{6}$");
 
             // if the customer number has 6 numbers...
             if (CustomerNumberMatch == true)

@@ -51,7 +51,11 @@ namespace Exercise10
                 else
                     LabelMatchAddress4.Text = "NO MATCH";
             }
-            catch { }
+            catch (ArgumentException ex)
+            {
+                LabelMatchAddress1.Text = Server.HtmlEncode(ex.Message);
+                LabelMatchAddress2.Text = LabelMatchAddress3.Text = LabelMatchAddress4.Text = "";
+            }
         }
     }
 }

@@ -43,9 +43,14 @@ namespace Exercise10
 
                 // Go through all the Match results...display them in a Label control.
                 foreach (System.Text.RegularExpressions.Match ValidLink in MatchResults)
-                    LabelExtractLinks.Text += ValidLink.Value + "<br />";
+                    LabelExtractLinks.Text += Server.HtmlEncode(ValidLink.Value) + "<br />";
             }
-            catch { }
+            catch (ArgumentException ex)
+            {
+                // Show the error, and the DIV with the HTML again to correct the expression.
+                LabelExtractLinks.Text = Server.HtmlEncode(ex.Message);
+                PanelExtractLinks.Visible = true;
+            }
         }
     }
 }
