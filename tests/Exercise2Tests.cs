@@ -27,6 +27,9 @@ namespace Tests
             Browser.Post("ButtonDoMath", "TextBoxFirstNumber", "7", "TextBoxSecondNumber", "2");
             Assert.Equal(new[] { "9", "5", "14", "3.5" },
                 new[] { "LabelAdd", "LabelSubtract", "LabelMultiply", "LabelDivide" }.Select(Browser.Text));
+            Browser.Post("ButtonDoMath", "TextBoxFirstNumber", "");
+            Assert.Equal(System.Net.HttpStatusCode.OK, Browser.Response.StatusCode);
+            Assert.Null(Browser.Text("LabelAdd"));
         }
 
         [Fact]

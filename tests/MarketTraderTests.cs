@@ -28,6 +28,10 @@ namespace Tests
             Assert.Equal("2", market);
             Browser.Post("ButtonGetAverageValue");
             Assert.Equal(SitesFixture.Sql(Database, "SELECT printf('%.2f', avg(QuoteValue)) FROM Quote WHERE MarketID = " + market), Browser.Text("LabelAverageValue"));
+            SitesFixture.Sql(Database, "INSERT INTO Market (MarketName) VALUES ('Unquoted')");
+            Browser.Get("MarketAverage.aspx");
+            Browser.Post("ButtonGetAverageValue", "DropDownListMarket", SitesFixture.Sql(Database, "SELECT max(MarketID) FROM Market"));
+            Assert.Equal("No quotes", Browser.Text("LabelAverageValue"));
         }
 
         [Fact]

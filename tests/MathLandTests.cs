@@ -34,6 +34,8 @@ namespace Tests
             Browser.Get("TextLand/Fibonacci.aspx");
             Browser.Post("ButtonCalculate", "TextBoxNumbersToCalculate", "10");
             Assert.Equal("1<br />1<br />2<br />3<br />5<br />8<br />13<br />21<br />34<br />55<br />", Browser.Text("LabelNumbers"));
+            Browser.Post("ButtonCalculate", "TextBoxNumbersToCalculate", "50");
+            Assert.EndsWith("<br />7778742049<br />12586269025<br />", Browser.Text("LabelNumbers"));
         }
 
         [Fact]
@@ -45,18 +47,21 @@ namespace Tests
             Assert.Equal(new[] { 2, 3, 5, 7, 11, 13, 17, 19, 23, 29 }, Options(Browser.Html).Select(int.Parse).OrderBy(n => n));
             Assert.Matches(@"^\d+ Minutes, \d+ Seconds\.$", Browser.Text("LabelDuration"));
             Assert.True(SitesFixture.WaitFor(() => int.Parse(SitesFixture.Sql(Database, "SELECT PrimesLogTotalTests FROM PrimesLog")) > tests));
+            Browser.Get("TextLand/Primes.aspx");
+            Browser.Post("ButtonCalculatePrimes", "TextBoxMaximumValue", "3");
+            Assert.Equal(new[] { 2, 3 }, Options(Browser.Html).Select(int.Parse).OrderBy(n => n));
         }
 
         [Fact]
         public void SequencesListTwentyTermsOfEachType()
         {
-            int geometric = 1;
+            long geometric = 1;
             var expected = new[]
             {
-                Enumerable.Range(1, 20).Select(i => 3 * i),
-                Enumerable.Range(1, 20).Select(i => unchecked(geometric *= 3)),
-                Enumerable.Range(0, 20).Select(i => i * (i + 1) / 2),
-                Enumerable.Range(0, 20).Select(i => i * i),
+                Enumerable.Range(1, 20).Select(i => 3L * i),
+                Enumerable.Range(1, 20).Select(i => geometric *= 3),
+                Enumerable.Range(0, 20).Select(i => (long)i * (i + 1) / 2),
+                Enumerable.Range(0, 20).Select(i => (long)i * i),
             };
             Browser.Get("TextLand/Sequences.aspx");
             for (int type = 0; type < 4; type++)

@@ -51,7 +51,7 @@ namespace Tests
         }
 
         [Fact]
-        public void CaptchaKeepsEightLettersInTheSession()
+        public void CaptchaKeepsEightLettersInTheSessionForOneAnswer()
         {
             var output = new MemoryStream();
             var context = new HttpContext(new HttpRequest("CaptchaHandler.ashx", "http://127.0.0.1/CaptchaHandler.ashx", ""),
@@ -67,13 +67,30 @@ namespace Tests
                 Thread.ResetAbort();
             }
             Assert.Matches("^[a-zA-Z]{8}$", (string)context.Session["Captcha"]);
+
+            // The page accepts the letters once; a second answer with them is refused.
+            HttpContext.Current = context;
+            var page = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(QuaveVanWebsite::QuaveVan.Captcha));
+            var answer = new System.Web.UI.WebControls.TextBox { Text = (string)context.Session["Captcha"] };
+            var result = new System.Web.UI.WebControls.Label();
+            foreach (var control in new object[] { answer, result })
+                typeof(QuaveVanWebsite::QuaveVan.Captcha).GetField(control == answer ? "TextBoxCaptchaAnswer" : "LabelResult",
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(page, control);
+            var confirm = typeof(QuaveVanWebsite::QuaveVan.Captcha).GetMethod("ButtonConfirm_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            confirm.Invoke(page, new object[] { null, EventArgs.Empty });
+            Assert.Equal("Correct!", result.Text);
+            confirm.Invoke(page, new object[] { null, EventArgs.Empty });
+            Assert.Equal("Incorrect!", result.Text);
         }
 
         [Fact]
         public void CustomerSavedToXmlComesBack()
         {
             string[] fields = { "FirstName", "LastName", "Address1", "Address2", "Town", "Country", "PostCode" };
+            File.Delete(Path.Combine(SitesFixture.Root, "009_QuaveVan/src/QuaveVan/Customer.xml"));
             Browser.Get("Presentation/ObjectToXML.aspx");
+            Browser.Post("ButtonDeserializeFromXMLFile");
+            Assert.All(fields, f => Assert.Equal("", Browser.Value("TextBox" + f)));
             Browser.Post("ButtonSerializeToXMLFile", fields.SelectMany(f => new object[] { "TextBox" + f, f + " value" }).ToArray());
             var empty = new Browser(9);
             empty.Get("Presentation/ObjectToXML.aspx");

@@ -13,6 +13,7 @@ namespace TextLand
 
         protected void ButtonCalculate_Click(object sender, EventArgs e)
         {
+            LabelNumbers.Text = "";
             int nCount;
             if (!int.TryParse(TextBoxNumbersToCalculate.Text, out nCount))
                 LabelNumbers.Text = "Invalid number";

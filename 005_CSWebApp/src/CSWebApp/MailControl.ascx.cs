@@ -23,6 +23,7 @@ namespace BravoNix
                 string EmailAddress = TextBoxEmailAddress.Text;
                 // Change "to" email address, as appropriate
                 sc.Send("owner@mailhost.example", "Info@mailhost.example", "Discount Sign-Up", "Sign up " + EmailAddress);
+                sc.Dispose();
                 TextBoxEmailAddress.Text = "Thanks for signing up!";
                 ButtonSignUp.Enabled = false;
                 TextBoxEmailAddress.Enabled = false;

@@ -37,9 +37,9 @@ namespace MarketTrader
                                     Quote.QuoteDate <= finishDate
                               select Quote;
 
-                decimal average = results.Average(Quote => Quote.QuoteValue);
+                decimal? average = results.Average(Quote => (decimal?)Quote.QuoteValue);
 
-                LabelAverageValue.Text = average.ToString("0.00");
+                LabelAverageValue.Text = average.HasValue ? average.Value.ToString("0.00") : "No quotes";
             }
         }
     }

@@ -14,12 +14,12 @@ namespace QuaveVan
         protected void ButtonBackupNow_Click(object sender, EventArgs e)
         {
             String vFileName = Server.MapPath("~/BackupDatabase.bat");
-            Process.Start(vFileName);
+            Process.Start(vFileName)?.Dispose();
         }
         protected void ButtonRestoreNow_Click(object sender, EventArgs e)
         {
             String vFileName = Server.MapPath("~/RestoreDatabase.bat");
-            Process.Start(vFileName);
+            Process.Start(vFileName)?.Dispose();
         }
     }
 }

@@ -19,6 +19,7 @@ namespace QuaveVan
             }
             else
                 LabelResult.Text = "Incorrect!";
+            Session.Remove("Captcha");
         }
     }
 }

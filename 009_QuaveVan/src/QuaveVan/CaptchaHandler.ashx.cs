@@ -29,9 +29,10 @@ namespace QuaveVan
             Font vFont = new Font("Arial", 16.0f);
             vGraphics.DrawString(vCaptchaText, vFont, Brushes.Black, new PointF(0.0f, 0.0f));
             Pen vPen = new Pen(Brushes.Black, 2.0f);
-            vGraphics.DrawLine(vPen, 0, Randomizer.Next(0, 25), 120, Randomizer.Next(0, 25));
-            vGraphics.DrawLine(vPen, 0, Randomizer.Next(0, 25), 120, Randomizer.Next(0, 25));
+            vGraphics.DrawLine(vPen, 0, NextSecure(0, 25), 120, NextSecure(0, 25));
+            vGraphics.DrawLine(vPen, 0, NextSecure(0, 25), 120, NextSecure(0, 25));
             vBitmap.Save(context.Response.OutputStream, ImageFormat.Jpeg);
+            vPen.Dispose(); vFont.Dispose(); vGraphics.Dispose(); vBitmap.Dispose();
             context.Response.End();
         }
 
@@ -48,7 +49,7 @@ namespace QuaveVan
             String vCaptchaText = "";
             for (int vIndex = 0; vIndex < Length; vIndex++)
             {
-                int vCharacter = NextSecure(97, 122);
+                int vCharacter = NextSecure(97, 123);
                 char vCharacterType = (char)vCharacter;
                 if (NextSecure(0, 2) == 0)
                 {

@@ -13,8 +13,8 @@ namespace QuaveVan
 
         static void RunBackup(Object sender)
         {
-            String vFileName = ((HttpContext)sender).Server.MapPath("~/BackupDatabase.bat");
-            Process.Start(vFileName);
+            String vFileName = System.IO.Path.Combine(HttpRuntime.AppDomainAppPath, "BackupDatabase.bat");
+            Process.Start(vFileName)?.Dispose();
         }
         protected void Application_Start(Object sender, EventArgs e)
         {

@@ -11,6 +11,7 @@ namespace MailModule
             try {
                 SmtpClient Mailbot = new SmtpClient();
                 Mailbot.Send(From, To, Subject, Message);
+                Mailbot.Dispose();
                 return true;
             } catch (Exception) {
                 return false;

@@ -19,6 +19,7 @@ public partial class _Default : System.Web.UI.Page
         string EmailAddress = TextBoxEmailAddress.Text;
         // Change "to" email address, as appropriate
         sc.Send("owner@mailhost.example", "info@mailhost.example", "Discount Sign-Up", "Sign up " + EmailAddress);
+        sc.Dispose();
         ButtonSignUpEmail.Enabled = false;
         TextBoxEmailAddress.Enabled = false;
     }

@@ -32,6 +32,8 @@ namespace QuaveVan
 
         protected void ButtonDeserializeFromXMLFile_Click(object sender, EventArgs e)
         {
+            if (!File.Exists(Server.MapPath("~/Customer.xml")))
+                return;
             Customer vCustomer = new Customer();
             XmlSerializer vSerializer = new XmlSerializer(typeof(Customer));
             StreamReader vReader = new StreamReader(Server.MapPath("~/Customer.xml"));

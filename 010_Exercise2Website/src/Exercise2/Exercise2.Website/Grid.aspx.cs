@@ -32,9 +32,9 @@ namespace Exercise2
 
       private System.Drawing.Color GetRandomColor()
       {
-         int RedNumber = this.Randomizer.Next(0, 255);
-         int GreenNumber = this.Randomizer.Next(0, 255);
-         int BlueNumber = this.Randomizer.Next(0, 255);
+         int RedNumber = this.Randomizer.Next(0, 256);
+         int GreenNumber = this.Randomizer.Next(0, 256);
+         int BlueNumber = this.Randomizer.Next(0, 256);
          return System.Drawing.Color.FromArgb(RedNumber, GreenNumber, BlueNumber);
       }
 

@@ -16,8 +16,12 @@ namespace Exercise2
       {
          this.PanelResults.Visible = true;
 
-         double Number1 = Convert.ToDouble(this.TextBoxFirstNumber.Text);
-         double Number2 = Convert.ToDouble(this.TextBoxSecondNumber.Text);
+         double Number1, Number2;
+         if (!double.TryParse(this.TextBoxFirstNumber.Text, out Number1) || !double.TryParse(this.TextBoxSecondNumber.Text, out Number2))
+         {
+            this.PanelResults.Visible = false;
+            return;
+         }
 
          var TupleOfResults = this.DoAddSubtractMultiplyDivide(Number1, Number2);
 

@@ -21,8 +21,8 @@ namespace MathLand
             
                 if (CalculationsList == null)
                 {
-                    ViewState["Calculations"] = new List<Calculation>();
                     CalculationsList = new List<Calculation>();
+                    ViewState["Calculations"] = CalculationsList;
                 }
                 
                 return CalculationsList;

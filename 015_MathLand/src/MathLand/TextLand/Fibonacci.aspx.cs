@@ -24,10 +24,11 @@ namespace TextLand
         /// <param name="e">Event object.</param>
         protected void ButtonCalculate_Click(object sender, EventArgs e)
         {
+            LabelNumbers.Text = "";
             //Loops to calculate each number Fibonacci.
             for (int LoopCount = Convert.ToInt32(TextBoxNumbersToCalculate.Text), Counter = 1; Counter <= LoopCount; Counter++)
             {
-                int NewCount = Counter;
+                long NewCount = Counter;
                 //Gets the Fibonacci value.
                 GetFibonacci(ref NewCount);
                 //Displays the Fibonacci calculation.
@@ -39,7 +40,7 @@ namespace TextLand
         /// Calculates the fibonacci number of the provided number.
         /// </summary>
         /// <param name="Number">Number to calculate.</param>
-        private void GetFibonacci(ref int Number)
+        private void GetFibonacci(ref long Number)
         {
             //Calculates Phi.
             double PhiGoldenRatio = (Math.Sqrt(5) + 1) / 2;
@@ -51,7 +52,7 @@ namespace TextLand
             double FormulaPart2 = Math.Pow(-OppositePhi, Number) / Math.Sqrt(5);
             double FormulaCalculation = FormulaPart1 - FormulaPart2;
             //Round to remove decimals.
-            Number = (int)Math.Round(FormulaCalculation, 0);
+            Number = (long)Math.Round(FormulaCalculation, 0);
         }
 
     }

@@ -15,7 +15,7 @@ namespace MathLand
         //Tracks how many threads have completed the job.
         public int ThreadsCompleted = 0;
         //Object used for locking the database. 
-        private object Locker = new object();
+        private static object Locker = new object();
         
         /// <summary>
         /// Loads the page.
@@ -57,6 +57,7 @@ namespace MathLand
             while (ThreadsCompleted < 4)
                 Thread.Sleep(1000);
 
+            PrimeNumbers.Sort();
             ListBoxPrimes.DataSource = PrimeNumbers;
             ListBoxPrimes.DataBind();
             
@@ -109,8 +110,8 @@ namespace MathLand
                 //Instantiate the database object.
                 using (MathLandDataContext DB = new MathLandDataContext())
                 {
-                    //Difference In value to update it with.
-                    int DifferenceInValue = Values[1] - Values[0];
+                    //Count of the numbers tested, to update it with.
+                    int DifferenceInValue = Math.Max(0, Values[1] - Values[0] + 1);
                     //Gets the table data that we want to update.
                     PrimesLog PrimeLog = DB.PrimesLogs.First();
             
@@ -139,8 +140,8 @@ namespace MathLand
 
         public bool IsNumberPrime(int Number)
         {
-            //Assume that the number is a prime number.
-            bool IsPrime = true;
+            //Assume that the number is a prime number, if it is above 1.
+            bool IsPrime = Number > 1;
             //Loops through the numbers before our number 
             //in search of its divisors.
             for (int i = Number - 1; i > 1; i--)

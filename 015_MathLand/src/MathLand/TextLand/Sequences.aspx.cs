@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Numerics;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -28,10 +29,10 @@ namespace MathLand
         private struct MathematicalSequences
         {
             public int Factor;
-            public List<int> ArithmeticSequence;
-            public List<int> GeometricSequence;
-            public List<int> TriangularSequence;
-            public List<int> SquareSequence;
+            public List<BigInteger> ArithmeticSequence;
+            public List<BigInteger> GeometricSequence;
+            public List<BigInteger> TriangularSequence;
+            public List<BigInteger> SquareSequence;
         }
 
         /// <summary>
@@ -59,12 +60,12 @@ namespace MathLand
         /// <param name="SequenceType">Defines the sequence to build.</param>
         /// <param name="SequenceFactor">Defines an entry in the secquence.</param>
         /// <returns>A list of numbers are the sequence.</returns>
-        private List<int> GetSequence(MathSequenceType SequenceType, int SequenceFactor)
+        private List<BigInteger> GetSequence(MathSequenceType SequenceType, int SequenceFactor)
         {
             //Generic object.
-            List<int> Sequence = new List<int>();
+            List<BigInteger> Sequence = new List<BigInteger>();
 
-            int Number = 0;
+            BigInteger Number = 0;
             int Counter = 0;
 
             //Builds each part of the sequence.
@@ -128,28 +129,28 @@ namespace MathLand
             //the drop-down list.
             if (DropDownListSequenceType.SelectedValue == "0")
             {
-                foreach (int Number in Sequences.ArithmeticSequence)
+                foreach (BigInteger Number in Sequences.ArithmeticSequence)
                 {
                     LabelSequence.Text += Number.ToString() + "<br />";
                 }
             }
             else if (DropDownListSequenceType.SelectedValue == "1")
             {
-                foreach (int Number in Sequences.GeometricSequence)
+                foreach (BigInteger Number in Sequences.GeometricSequence)
                 {
                     LabelSequence.Text += Number.ToString() + "<br />";
                 }
             }
             else if (DropDownListSequenceType.SelectedValue == "2")
             {
-                foreach (int Number in Sequences.TriangularSequence)
+                foreach (BigInteger Number in Sequences.TriangularSequence)
                 {
                     LabelSequence.Text += Number.ToString() + "<br />";
                 }
             }
             else if (DropDownListSequenceType.SelectedValue == "3")
             {
-                foreach (int Number in Sequences.SquareSequence)
+                foreach (BigInteger Number in Sequences.SquareSequence)
                 {
                     LabelSequence.Text += Number.ToString() + "<br />";
                 }
