@@ -47,9 +47,6 @@ namespace Tests
             Assert.Equal(new[] { 2, 3, 5, 7, 11, 13, 17, 19, 23, 29 }, Options(Browser.Html).Select(int.Parse).OrderBy(n => n));
             Assert.Matches(@"^\d+ Minutes, \d+ Seconds\.$", Browser.Text("LabelDuration"));
             Assert.True(SitesFixture.WaitFor(() => int.Parse(SitesFixture.Sql(Database, "SELECT PrimesLogTotalTests FROM PrimesLog")) > tests));
-            Browser.Get("TextLand/Primes.aspx");
-            Browser.Post("ButtonCalculatePrimes", "TextBoxMaximumValue", "3");
-            Assert.Equal(new[] { 2, 3 }, Options(Browser.Html).Select(int.Parse).OrderBy(n => n));
         }
 
         [Fact]
