@@ -70,13 +70,13 @@ namespace Tests
 
             // The page accepts the letters once; a second answer with them is refused.
             HttpContext.Current = context;
-            var page = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(QuaveVanWebsite::QuaveVan.Captcha));
-            var answer = new System.Web.UI.WebControls.TextBox { Text = (string)context.Session["Captcha"] };
+            const System.Reflection.BindingFlags Member = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            Type captcha = typeof(QuaveVanWebsite::QuaveVan.Captcha);
+            object page = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(captcha);
             var result = new System.Web.UI.WebControls.Label();
-            foreach (var control in new object[] { answer, result })
-                typeof(QuaveVanWebsite::QuaveVan.Captcha).GetField(control == answer ? "TextBoxCaptchaAnswer" : "LabelResult",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(page, control);
-            var confirm = typeof(QuaveVanWebsite::QuaveVan.Captcha).GetMethod("ButtonConfirm_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            captcha.GetField("TextBoxCaptchaAnswer", Member).SetValue(page, new System.Web.UI.WebControls.TextBox { Text = (string)context.Session["Captcha"] });
+            captcha.GetField("LabelResult", Member).SetValue(page, result);
+            var confirm = captcha.GetMethod("ButtonConfirm_Click", Member);
             confirm.Invoke(page, new object[] { null, EventArgs.Empty });
             Assert.Equal("Correct!", result.Text);
             confirm.Invoke(page, new object[] { null, EventArgs.Empty });

@@ -9,7 +9,6 @@ namespace QuaveVan
 {
     public class CaptchaHandler : IHttpHandler, IRequiresSessionState
     {
-        static Random Randomizer = new Random();
         static RandomNumberGenerator SecureRandomizer = RandomNumberGenerator.Create();
         public bool IsReusable
         {

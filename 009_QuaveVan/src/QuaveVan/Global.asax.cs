@@ -18,7 +18,7 @@ namespace QuaveVan
         }
         protected void Application_Start(Object sender, EventArgs e)
         {
-            BackupTimer = new Timer(RunBackup, HttpContext.Current, 0, 24 * 60 * 60 * 1000);
+            BackupTimer = new Timer(RunBackup, null, 0, 24 * 60 * 60 * 1000);
         }
 
         protected void Application_End(Object sender, EventArgs e)
