@@ -175,4 +175,3 @@ namespace QuaveVan
 		}
 	}
 }
-#pragma warning restore 1591

@@ -877,4 +877,3 @@ namespace StableBase
 		}
 	}
 }
-#pragma warning restore 1591

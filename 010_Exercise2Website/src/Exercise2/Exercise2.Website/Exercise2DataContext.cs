@@ -158,4 +158,3 @@ namespace Exercise2
 		}
 	}
 }
-#pragma warning restore 1591
