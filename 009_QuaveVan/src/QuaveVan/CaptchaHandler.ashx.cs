@@ -48,13 +48,12 @@ namespace QuaveVan
             String vCaptchaText = "";
             for (int vIndex = 0; vIndex < Length; vIndex++)
             {
-                int vCharacter = NextSecure(97, 123);
-                char vCharacterType = (char)vCharacter;
+                char vCharacter = (char)NextSecure(97, 123);
                 if (NextSecure(0, 2) == 0)
                 {
-                    vCharacterType = Char.ToUpper(vCharacterType);
+                    vCharacter = Char.ToUpper(vCharacter);
                 }
-                vCaptchaText += vCharacterType;
+                vCaptchaText += vCharacter;
             }
             return vCaptchaText;
         }
