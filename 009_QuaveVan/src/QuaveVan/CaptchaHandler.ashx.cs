@@ -24,12 +24,12 @@ namespace QuaveVan
             context.Session["Captcha"] = vCaptchaText;
             Bitmap vBitmap = new Bitmap(120, 25);
             Graphics vGraphics = Graphics.FromImage(vBitmap);
-            vGraphics.FillRectangle(Brushes.White, new Rectangle(0, 0, 120, 25));
+            vGraphics.FillRectangle(Brushes.White, new Rectangle(0, 0, vBitmap.Width, vBitmap.Height));
             Font vFont = new Font("Arial", 16.0f);
             vGraphics.DrawString(vCaptchaText, vFont, Brushes.Black, new PointF(0.0f, 0.0f));
             Pen vPen = new Pen(Brushes.Black, 2.0f);
-            vGraphics.DrawLine(vPen, 0, NextSecure(0, 25), 120, NextSecure(0, 25));
-            vGraphics.DrawLine(vPen, 0, NextSecure(0, 25), 120, NextSecure(0, 25));
+            vGraphics.DrawLine(vPen, 0, NextSecure(0, vBitmap.Height), vBitmap.Width, NextSecure(0, vBitmap.Height));
+            vGraphics.DrawLine(vPen, 0, NextSecure(0, vBitmap.Height), vBitmap.Width, NextSecure(0, vBitmap.Height));
             vBitmap.Save(context.Response.OutputStream, ImageFormat.Jpeg);
             vPen.Dispose(); vFont.Dispose(); vGraphics.Dispose(); vBitmap.Dispose();
             context.Response.End();
