@@ -63,11 +63,11 @@ namespace QuaveVan
                     GZipStream vGZipStream = new GZipStream(new MemoryStream(vUploadedFileBytes), CompressionMode.Decompress);
                     MemoryStream vMemoryStream = new MemoryStream();
                     byte[] vBuffer = new byte[4096];
-                    int vByteCount = vGZipStream.Read(vBuffer, 0, 4096);
+                    int vByteCount = vGZipStream.Read(vBuffer, 0, vBuffer.Length);
                     while (vByteCount > 0)
                     {
                         vMemoryStream.Write(vBuffer, 0, vByteCount);
-                        vByteCount = vGZipStream.Read(vBuffer, 0, 4096);
+                        vByteCount = vGZipStream.Read(vBuffer, 0, vBuffer.Length);
                     }
                     Response.BinaryWrite(vMemoryStream.ToArray());
                 }
